@@ -1,0 +1,11 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class Click_begin : MonoBehaviour
+{
+
+    public void GoBegin()
+    {
+        SceneManager.LoadScene(1);
+    }
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class Exit : MonoBehaviour
+{
+
+    public void ON_EXIT()
+    {
+        Application.Quit();
+    }
+
+}
