@@ -1,0 +1,74 @@
+/*
+ * Stand-in for the Unity engine: Camera, textures, Rect and Sprite. There is no renderer, so a
+ * camera draws nothing and a texture read from it is a blank frame; EncodeToPNG still writes a
+ * real PNG of the texture's size, encoded by ImageSharp.
+ */
+using System.IO;
+using SixLabors.ImageSharp;
+using SixLabors.ImageSharp.PixelFormats;
+
+namespace UnityEngine
+{
+	public class Camera : Component
+	{
+		public RenderTexture targetTexture { get; set; }
+
+		public void Render()
+		{
+		}
+	}
+
+	public class Texture : Object
+	{
+		public int width { get; protected set; }
+		public int height { get; protected set; }
+	}
+
+	public class RenderTexture : Texture
+	{
+		public static RenderTexture active { get; set; }
+
+		public static RenderTexture GetTemporary(int width, int height, int depthBuffer)
+		{
+			return new RenderTexture { width = width, height = height };
+		}
+	}
+
+	public class Texture2D : Texture
+	{
+		public Texture2D(int width, int height)
+		{
+			this.width = width;
+			this.height = height;
+		}
+
+		public void ReadPixels(Rect source, int destX, int destY)
+		{
+		}
+
+		public void Apply()
+		{
+		}
+
+		public byte[] EncodeToPNG()
+		{
+			using (Image<Rgba32> image = new Image<Rgba32>(width, height))
+			using (MemoryStream stream = new MemoryStream())
+			{
+				image.SaveAsPng(stream);
+				return stream.ToArray();
+			}
+		}
+	}
+
+	public struct Rect
+	{
+		public Rect(float x, float y, float width, float height)
+		{
+		}
+	}
+
+	public class Sprite : Object
+	{
+	}
+}
