@@ -38,6 +38,7 @@ public class Scene
 		{
 			if (type == typeof(SceneAndURLLoader) || type == typeof(PauseMenu))
 			{
+				// These sit on the menu prefab; the scene's copy of it is the menu in use.
 				continue;
 			}
 			GameObject go = type == typeof(Score) ? m_Score : new GameObject(type.Name);
@@ -46,6 +47,7 @@ public class Scene
 			scripts.Add(go);
 		}
 
+		// The script objects count as shown already: what waking and starting change is reported.
 		Snapshot before = new Snapshot();
 		foreach (GameObject go in scripts)
 		{
