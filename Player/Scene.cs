@@ -120,9 +120,9 @@ public class Scene
 		object field = script.GetType().GetField(names[1])?.GetValue(script);
 		if (field is Text || field is InputField)
 		{
-			if (field is Text)
+			if (field is Text typed)
 			{
-				((Text)field).text = text;
+				typed.text = text;
 			}
 			else
 			{
@@ -198,7 +198,8 @@ public class Scene
 			foreach (Component part in go.components)
 			{
 				string text = Snapshot.TextOf(part), old;
-				if (text != null && (!before.Texts.TryGetValue(part, out old) || old != text) && !(old == null && text == ""))
+				before.Texts.TryGetValue(part, out old);
+				if (text != null && text != (old ?? ""))
 				{
 					lines.Add(label + ": " + text.Replace("\n", "\\n"));
 				}

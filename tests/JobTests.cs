@@ -182,40 +182,36 @@ public class JobTests : SceneTest
 		Shown(bank.Null);
 	}
 
+	// Asks for a reply about a number, then about an unknown one.
+	private void Request(string script, string button, string number, string reply, UnityEngine.UI.Text result, GameObject window, GameObject none)
+	{
+		Ask(script, "NumObj", button, number);
+		Assert.StartsWith(reply, result.text);
+		Shown(window);
+		Hidden(none);
+		Ask(script, "NumObj", button, "999");
+		Shown(none);
+	}
+
 	[Fact]
 	public void Job17_DistrictOfficerRequest()
 	{
 		UUP_Zapros office = scene.Get<UUP_Zapros>();
-		Ask("UUP_Zapros", "NumObj", "ZAPROS_UUP", "102");
-		Assert.StartsWith("В ответ на Ваш запрос, сообщаем\nБуров Андрей Николаевич", office.result.text);
-		Shown(office.ResultWindow);
-		Hidden(office.result_null);
-		Ask("UUP_Zapros", "NumObj", "ZAPROS_UUP", "999");
-		Shown(office.result_null);
+		Request("UUP_Zapros", "ZAPROS_UUP", "102", "В ответ на Ваш запрос, сообщаем\nБуров Андрей Николаевич", office.result, office.ResultWindow, office.result_null);
 	}
 
 	[Fact]
 	public void Job18_JuvenileUnitRequest()
 	{
 		PDN_Zapros unit = scene.Get<PDN_Zapros>();
-		Ask("PDN_Zapros", "NumObj", "ZAPROS_PDN", "115");
-		Assert.StartsWith("В ответ на Ваш запрос, сообщаем\nКлимов Павел Анатольевич", unit.result.text);
-		Shown(unit.ResultWindow);
-		Hidden(unit.result_null);
-		Ask("PDN_Zapros", "NumObj", "ZAPROS_PDN", "999");
-		Shown(unit.result_null);
+		Request("PDN_Zapros", "ZAPROS_PDN", "115", "В ответ на Ваш запрос, сообщаем\nКлимов Павел Анатольевич", unit.result, unit.ResultWindow, unit.result_null);
 	}
 
 	[Fact]
 	public void Job19_SourcesReport()
 	{
 		OU sources = scene.Get<OU>();
-		Ask("OU", "NumObj", "Ustanovka", "104");
-		Assert.StartsWith("Источники сообщают, что Кулаков С.В.", sources.result.text);
-		Shown(sources.ResultWindow);
-		Hidden(sources.result_null);
-		Ask("OU", "NumObj", "Ustanovka", "999");
-		Shown(sources.result_null);
+		Request("OU", "Ustanovka", "104", "Источники сообщают, что Кулаков С.В.", sources.result, sources.ResultWindow, sources.result_null);
 	}
 
 	[Fact]

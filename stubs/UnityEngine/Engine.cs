@@ -55,11 +55,6 @@ namespace UnityEngine
 				method.Invoke(behaviour, null);
 			}
 		}
-
-		internal static void Report(string line)
-		{
-			Reports.Add(line);
-		}
 	}
 
 	public static class Time
@@ -77,12 +72,12 @@ namespace UnityEngine
 
 		public static void Quit()
 		{
-			Engine.Report(Engine.Quit);
+			Engine.Reports.Add(Engine.Quit);
 		}
 
 		public static void OpenURL(string url)
 		{
-			Engine.Report("URL opened: " + url);
+			Engine.Reports.Add("URL opened: " + url);
 		}
 	}
 }
@@ -93,12 +88,12 @@ namespace UnityEngine.SceneManagement
 	{
 		public static void LoadScene(int sceneBuildIndex)
 		{
-			Engine.Report("scene loaded: " + sceneBuildIndex);
+			Engine.Reports.Add("scene loaded: " + sceneBuildIndex);
 		}
 
 		public static void LoadScene(string sceneName)
 		{
-			Engine.Report("scene loaded: " + sceneName);
+			Engine.Reports.Add("scene loaded: " + sceneName);
 		}
 	}
 }

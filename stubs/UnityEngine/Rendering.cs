@@ -18,28 +18,25 @@ namespace UnityEngine
 		}
 	}
 
-	public class Texture : Object
-	{
-		public int width { get; protected set; }
-		public int height { get; protected set; }
-	}
-
-	public class RenderTexture : Texture
+	public class RenderTexture : Object
 	{
 		public static RenderTexture active { get; set; }
 
 		public static RenderTexture GetTemporary(int width, int height, int depthBuffer)
 		{
-			return new RenderTexture { width = width, height = height };
+			return new RenderTexture();
 		}
 	}
 
-	public class Texture2D : Texture
+	public class Texture2D : Object
 	{
+		private readonly int m_Width;
+		private readonly int m_Height;
+
 		public Texture2D(int width, int height)
 		{
-			this.width = width;
-			this.height = height;
+			m_Width = width;
+			m_Height = height;
 		}
 
 		public void ReadPixels(Rect source, int destX, int destY)
@@ -52,7 +49,7 @@ namespace UnityEngine
 
 		public byte[] EncodeToPNG()
 		{
-			using (Image<Rgba32> image = new Image<Rgba32>(width, height))
+			using (Image<Rgba32> image = new Image<Rgba32>(m_Width, m_Height))
 			using (MemoryStream stream = new MemoryStream())
 			{
 				image.SaveAsPng(stream);
