@@ -69,7 +69,10 @@ public class ChoiceObject : MonoBehaviour
             if (Score.GetComponent<Score>().BurovANOpros == 1)
             {
                 OprosBurovAN2.SetActive(true);
-                Score.GetComponent<Score>().KulakovOpros = 1;
+                if (Score.GetComponent<Score>().KulakovOpros < 1)
+                {
+                    Score.GetComponent<Score>().KulakovOpros = 1;
+                }
             }
             else if (Score.GetComponent<Score>().BurovANOpros == 2)
             {
@@ -170,12 +173,18 @@ public class ChoiceObject : MonoBehaviour
         {
             OprosYakushev.SetActive(true);
             Score.GetComponent<Score>().KulakovOpoznan = 1;
-            Score.GetComponent<Score>().BurovANOpros = 1;
+            if (Score.GetComponent<Score>().BurovANOpros < 1)
+            {
+                Score.GetComponent<Score>().BurovANOpros = 1;
+            }
         }
         else if (Num == "115")
         {
             Klimov.SetActive(true);
-            Score.GetComponent<Score>().KulakovOpros = 2;
+            if (Score.GetComponent<Score>().KulakovOpros < 2)
+            {
+                Score.GetComponent<Score>().KulakovOpros = 2;
+            }
         }
         else if (Num == "118")
         {

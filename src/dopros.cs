@@ -82,12 +82,14 @@ public class dopros : MonoBehaviour {
 
 		//БУРОВ А.Н.
 		if (Num == "102"){
-			// Example chain: 114 sets BurovANOpros to 1; 102 then shows the second dialogue and
-			// sets KulakovOpros to 1; 104 then shows OprosKulakov2. A counter outside 0 to 4 shows
+			// Example chain: 114 raises BurovANOpros to 1; 102 then shows the second dialogue and
+			// raises KulakovOpros to 1; 104 then shows OprosKulakov2. A counter outside 0 to 4 shows
 			// no panel.
 			if (Score.GetComponent<Score>().BurovANOpros == 1) {
 				OprosBurovAN2.SetActive (true);
-				Score.GetComponent<Score>().KulakovOpros = 1;
+				if (Score.GetComponent<Score>().KulakovOpros < 1) {
+					Score.GetComponent<Score>().KulakovOpros = 1;
+				}
 			}
 			else if (Score.GetComponent<Score>().BurovANOpros == 2) {
 				OprosBurovAN3.SetActive (true);
@@ -197,13 +199,17 @@ public class dopros : MonoBehaviour {
 		if (Num == "114") {
 			OprosYakushev.SetActive (true);
 			Score.GetComponent<Score>().KulakovOpoznan = 1;
-			Score.GetComponent<Score>().BurovANOpros = 1;
+			if (Score.GetComponent<Score>().BurovANOpros < 1) {
+				Score.GetComponent<Score>().BurovANOpros = 1;
+			}
 		}
 
 		//КЛИМОВ П.А.
 		if (Num == "115") {
 			Klimov.SetActive (true);
-			Score.GetComponent<Score>().KulakovOpros = 2;
+			if (Score.GetComponent<Score>().KulakovOpros < 2) {
+				Score.GetComponent<Score>().KulakovOpros = 2;
+			}
 		}
 
 		//СОМОВА Р.Я.

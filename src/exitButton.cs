@@ -27,7 +27,11 @@ public class exitButton : MonoBehaviour
         Texture2D screenShot = new Texture2D(1920, 1080);
         screenShot.ReadPixels(new Rect(0, 0, 1920, 1080), 0, 0);
         screenShot.Apply();
+        tCamera.targetTexture = null;
+        RenderTexture.active = null;
+        RenderTexture.ReleaseTemporary(rt);
         byte[] bytes = screenShot.EncodeToPNG();
+        Destroy(screenShot);
         string path = Application.dataPath + "/SRData/ScrSht/" + name + ".png";
         File.WriteAllBytes(path, bytes);
     }

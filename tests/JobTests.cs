@@ -22,6 +22,8 @@ public class JobTests : SceneTest
 		Run("exitButton.ScreenShoot");
 		SixLabors.ImageSharp.IImageInfo image = SixLabors.ImageSharp.Image.Identify(path);
 		Assert.Equal((1920, 1080), (image.Width, image.Height));
+		Assert.Null(scene.Get<exitButton>().tCamera.targetTexture);
+		Assert.Null(RenderTexture.active);
 	}
 
 	[Fact]
@@ -79,6 +81,16 @@ public class JobTests : SceneTest
 		Question("102");
 		Shown(room.OprosYakushev, room.OprosBurovAN2);
 		Assert.Equal(new[] { "dopros.NumObj: 999" }, Ask("dopros", "NumObj", "DOPROS_RESULT", "999"));
+		// Asking someone again keeps the stages already reached.
+		Score score = scene.Get<Score>();
+		Question("115");
+		Question("102");
+		Assert.Equal(2, score.KulakovOpros);
+		Examine("213", "0");
+		Question("104");
+		Question("115");
+		Question("114");
+		Assert.Equal((4, 4), (score.KulakovOpros, score.BurovANOpros));
 	}
 
 	[Fact]
@@ -91,6 +103,15 @@ public class JobTests : SceneTest
 		Ask("ChoiceObject", "NumObj", "Opros", "102");
 		Shown(room.OprosYakushev, room.OprosBurovAN2);
 		Assert.Equal(new[] { "ChoiceObject.NumObj: 999" }, Ask("ChoiceObject", "NumObj", "Opros", "999"));
+		Score score = scene.Get<Score>();
+		Ask("ChoiceObject", "NumObj", "Opros", "115");
+		Ask("ChoiceObject", "NumObj", "Opros", "102");
+		Assert.Equal(2, score.KulakovOpros);
+		Ask("ChoiceObject", "NumObj", "Opros", "104");
+		Examine("213", "0");
+		Ask("ChoiceObject", "NumObj", "Opros", "115");
+		Ask("ChoiceObject", "NumObj", "Opros", "114");
+		Assert.Equal((4, 2), (score.KulakovOpros, score.BurovANOpros));
 	}
 
 	[Fact]

@@ -13,6 +13,11 @@ namespace UnityEngine
 			return original.Copy();
 		}
 
+		// Only textures are destroyed, and they hold no memory outside .NET here.
+		public static void Destroy(Object obj)
+		{
+		}
+
 		internal Object Clone()
 		{
 			return (Object)MemberwiseClone();

@@ -26,6 +26,11 @@ namespace UnityEngine
 		{
 			return new RenderTexture();
 		}
+
+		// Temporary textures aren't pooled here, so there is nothing to give back.
+		public static void ReleaseTemporary(RenderTexture temp)
+		{
+		}
 	}
 
 	public class Texture2D : Object
