@@ -143,8 +143,7 @@ public class JobTests : SceneTest
 	public void Job12_CourtDecision()
 	{
 		Assert.Equal("В ПРОИЗВОДСТВЕ ОБЫСКА ОТКАЗАТЬ", Decide("501", "104"));
-		LineUp("114", "104");
-		Ask("ChoiceObjOtog", "NumObj", "Otog", "104");
+		Grounds();
 		Assert.Equal("РАЗРЕШИТЬ ПРОИЗВОДСТВО ОБЫСКА", Decide("501", "104"));
 		Assert.Equal("РАЗРЕШИТЬ ПРОИЗВОДСТВО ВЫЕМКИ", Decide("502", "121"));
 		Assert.Equal("РАЗРЕШИТЬ ПРОВЕСТИ ОРМ ПРОСЛУШИВАНИЕ ТЕЛЕФОННЫХ ПЕРЕГОВОРОВ", Decide("603", "102"));
@@ -158,8 +157,7 @@ public class JobTests : SceneTest
 		Ask("obisk", "NumObj", "OBISK_RESULT", "104");
 		Shown(search.Error_Window);
 		Hidden(search.ResultWindow, search.Jacket1);
-		LineUp("114", "104");
-		Ask("ChoiceObjOtog", "NumObj", "Otog", "104");
+		Grounds();
 		Decide("501", "104");
 		Run("obisk.OBISK_RESULT");
 		Assert.StartsWith("В ходе обыска было изъято", search.result.text);

@@ -4,12 +4,6 @@ using Xunit;
 // line-up order, expert pairs and the searches' permissions.
 public class RuleTests : SceneTest
 {
-	private void Grounds()
-	{
-		LineUp("114", "104");
-		Ask("ChoiceObjOtog", "NumObj", "Otog", "104");
-	}
-
 	[Fact]
 	public void QuestioningStagesFollowTheCase()
 	{

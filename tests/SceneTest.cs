@@ -38,6 +38,13 @@ public abstract class SceneTest
 		Run("opoznan.Num1 " + witness, "opoznan.Num2 " + shown, "opoznan.ResultOPOZNAN");
 	}
 
+	// Yakushev's line-up of Kulakov and Kulakov's photo record: three grounds for the court.
+	protected void Grounds()
+	{
+		LineUp("114", "104");
+		Ask("ChoiceObjOtog", "NumObj", "Otog", "104");
+	}
+
 	protected void Examine(string item, string second)
 	{
 		Run("expert.Num " + item, "expert.Num2 " + second, "expert.expertise");
