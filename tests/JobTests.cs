@@ -51,7 +51,7 @@ public class JobTests : SceneTest
 		{
 			Run("CameraSwitch.NextCamera");
 			Assert.Equal("objects[" + next + "]", view.text.text);
-			Assert.Equal(new[] { next }, Enumerable.Range(0, 3).Where(i => view.objects[i].activeSelf));
+			Assert.Equal(new[] { next }, Enumerable.Range(0, view.objects.Length).Where(i => view.objects[i].activeSelf));
 		}
 	}
 
